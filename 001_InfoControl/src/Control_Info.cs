@@ -1,0 +1,127 @@
+using System;
+using System.Windows.Forms;
+
+namespace Info_Control
+{
+    
+    public partial class Control_Info : System.Windows.Forms.UserControl
+    {
+        string _info = DateTime.Now.ToString();
+
+        private DateTime startinfotime=DateTime.Now;
+
+        public int clearhours = 4;
+
+
+
+        #region 显示反馈
+
+
+        object lockobjectinfo = new object();
+        object lockobjecttxt = new object();
+        public Control_Info()
+        {
+
+            InitializeComponent();
+            
+        
+        }
+
+        public void showText(string functionname)
+        {
+            bidtxt(functionname);
+            
+
+        }
+        public void showInfo(object functionname)
+        {
+            lock (lockobjectinfo)
+            {
+                bidinfo(functionname.ToString());
+            }
+        }
+        public void showText(object functionname)
+        {
+            lock (lockobjectinfo)
+            {
+                
+                bidtxt(functionname.ToString());
+
+            }
+
+        }
+        public void showInfo(string functionname)
+        {
+            bidinfo(functionname);
+            
+
+        }
+
+            
+
+
+  
+
+
+        void bidinfo(object ob)
+        {
+            
+
+            // Invoke waits until the line is appended on the UI thread, so startinfotime is only
+            // touched there.
+            if (this.info.InvokeRequired)
+            {
+                this.info.Invoke(new Action<object>(bidinfo), ob);
+            }
+            else
+            {
+                // Clears before appending when more than clearhours have passed since the last
+                // clear, or the message is empty. With clearhours 4 and a clear at 09:00, a
+                // message at 13:01 clears first. An empty message still adds a timestamp line.
+                if ((DateTime.Now - startinfotime).TotalHours > clearhours || ob.ToString()=="")
+                {
+                    startinfotime = DateTime.Now;
+                    this.info.Clear();
+
+                }
+                this.info.AppendText("【" + DateTime.Now.ToLongTimeString() + "】" + ob.ToString() + "\r\n");
+            }
+
+        }
+
+
+        void bidtxt(string  ob)
+        {
+            if (this.showtxt.InvokeRequired)
+            {
+                // BeginInvoke returns at once; queued updates run in call order, so the last
+                // call's text stays.
+                this.showtxt.BeginInvoke(new Action<string>(bidtxt), new object[] { ob });
+            }
+            else
+            {
+   
+
+                this.showtxt.Text = ob.ToString();
+            }
+        }
+
+        #endregion
+
+        private void UserControl1_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void info_KeyDown(object sender, KeyEventArgs e)
+        {
+            //ctrl+A全选
+            if (e.KeyCode == Keys.A && e.Control)
+            {
+                // This handler is wired only to info's KeyDown.
+                TextBox tb = (TextBox)sender;
+                tb.SelectAll();
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ZensaTro
+{
+	using System.Diagnostics.CodeAnalysis;
+	using System.Runtime.InteropServices;
+	
+	
+	/// <summary>
+	/// bHandled is in/out, so a handler can mark the key press as consumed.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void _IvbWBEvents_OnWBKeyDownEventHandler([InAttribute()] short wbUID, [InAttribute()] short nKeyCode, [InAttribute()] short nVirtExtKey, [InAttribute()] [OutAttribute()] ref bool bHandled);
+}
