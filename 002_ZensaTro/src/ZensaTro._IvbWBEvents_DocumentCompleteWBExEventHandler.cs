@@ -1,0 +1,9 @@
+namespace ZensaTro
+{
+	using System.Diagnostics.CodeAnalysis;
+	using System.Runtime.InteropServices;
+	
+	
+	[ComVisible(false)]
+	public delegate void _IvbWBEvents_DocumentCompleteWBExEventHandler([InAttribute()] short wbUID, [InAttribute()] [MarshalAs(UnmanagedType.Struct)] ref object URL, [InAttribute()] [MarshalAs(UnmanagedType.IDispatch)] object pDisp, [InAttribute()] bool isTopLevel, [InAttribute()] [MarshalAs(UnmanagedType.BStr)] string sDocSource);
+}

@@ -1,0 +1,9 @@
+namespace ZensaTro
+{
+	using System.Diagnostics.CodeAnalysis;
+	using System.Runtime.InteropServices;
+	
+	
+	[ComVisible(false)]
+	public delegate void _IvbWBEvents_NewWindow2EventHandler([InAttribute()] short wbUID, [InAttribute()] [OutAttribute()] [MarshalAs(UnmanagedType.IDispatch)] ref object ppDisp, [InAttribute()] [OutAttribute()] ref bool Cancel);
+}
