@@ -45,7 +45,7 @@ namespace ZensaTro
         [DispId(13)]
         void ClientToHostWindow([In] short wbUID, [In, Out] ref int CX, [In, Out] ref int CY);
         [DispId(14)]
-        void FileDownload([In] short wbUID, out bool ActiveDocument, [In, Out] ref bool Cancel);
+        void FileDownload([In] short wbUID, [In, Out] ref bool ActiveDocument, [In, Out] ref bool Cancel);
         [DispId(15)]
         void SetSecureLockIcon([In] short wbUID, [In] int SecureLockIcon);
         [DispId(0x10)]
