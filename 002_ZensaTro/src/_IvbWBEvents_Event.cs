@@ -1,0 +1,74 @@
+namespace ZensaTro
+{
+	using System.Runtime.InteropServices;
+
+
+	/// <summary>
+	/// The control's events as .NET events, one per _IvbWBEvents method. The runtime serves them
+	/// through _IvbWBEvents_EventProvider, which joins each handler to the control's connection point.
+	/// </summary>
+	[ComEventInterface(typeof(_IvbWBEvents), typeof(_IvbWBEvents_EventProvider))]
+	public interface _IvbWBEvents_Event
+	{
+		event _IvbWBEvents_StatusTextChangeEventHandler StatusTextChange;
+		event _IvbWBEvents_ProgressChangeEventHandler ProgressChange;
+		event _IvbWBEvents_CommandStateChangeEventHandler CommandStateChange;
+		event _IvbWBEvents_DownloadBeginEventHandler DownloadBegin;
+		event _IvbWBEvents_DownloadCompleteEventHandler DownloadComplete;
+		event _IvbWBEvents_TitleChangeEventHandler TitleChange;
+		event _IvbWBEvents_PropertyChangeEventHandler PropertyChange;
+		event _IvbWBEvents_BeforeNavigate2EventHandler BeforeNavigate2;
+		event _IvbWBEvents_NewWindow2EventHandler NewWindow2;
+		event _IvbWBEvents_NavigateComplete2EventHandler NavigateComplete2;
+		event _IvbWBEvents_DocumentCompleteEventHandler DocumentComplete;
+		event _IvbWBEvents_NavigateErrorEventHandler NavigateError;
+		event _IvbWBEvents_ClientToHostWindowEventHandler ClientToHostWindow;
+		event _IvbWBEvents_FileDownloadEventHandler FileDownload;
+		event _IvbWBEvents_SetSecureLockIconEventHandler SetSecureLockIcon;
+		event _IvbWBEvents_WindowClosingEventHandler WindowClosing;
+		event _IvbWBEvents_WindowSetHeightEventHandler WindowSetHeight;
+		event _IvbWBEvents_WindowSetLeftEventHandler WindowSetLeft;
+		event _IvbWBEvents_WindowSetResizableEventHandler WindowSetResizable;
+		event _IvbWBEvents_WindowSetTopEventHandler WindowSetTop;
+		event _IvbWBEvents_WindowSetWidthEventHandler WindowSetWidth;
+		event _IvbWBEvents_OnContextMenuEventHandler OnContextMenu;
+		event _IvbWBEvents_PrivacyImpactedStateChangeEventHandler PrivacyImpactedStateChange;
+		event _IvbWBEvents_FileDownloadExEventHandler FileDownloadEx;
+		event _IvbWBEvents_OnFileDLProgressEventHandler OnFileDLProgress;
+		event _IvbWBEvents_OnFileDLEndDownloadEventHandler OnFileDLEndDownload;
+		event _IvbWBEvents_OnFileDLDownloadErrorEventHandler OnFileDLDownloadError;
+		event _IvbWBEvents_OnFileDLResponseEventHandler OnFileDLResponse;
+		event _IvbWBEvents_OnFileDLCancelDownloadEventHandler OnFileDLCancelDownload;
+		event _IvbWBEvents_OnFileDLBeginningTransactionEventHandler OnFileDLBeginningTransaction;
+		event _IvbWBEvents_OnAuthenticationEventHandler OnAuthentication;
+		event _IvbWBEvents_OnHTTPSecurityProblemEventHandler OnHTTPSecurityProblem;
+		event _IvbWBEvents_ProtocolHandlerOnBeginTransactionEventHandler ProtocolHandlerOnBeginTransaction;
+		event _IvbWBEvents_ProtocolHandlerOnResponseEventHandler ProtocolHandlerOnResponse;
+		event _IvbWBEvents_NewWindow3EventHandler NewWindow3;
+		event _IvbWBEvents_OnGetOptionKeyPathEventHandler OnGetOptionKeyPath;
+		event _IvbWBEvents_OnGetOverrideKeyPathEventHandler OnGetOverrideKeyPath;
+		event _IvbWBEvents_OnWBDragEnterEventHandler OnWBDragEnter;
+		event _IvbWBEvents_OnWBDragOverEventHandler OnWBDragOver;
+		event _IvbWBEvents_OnWBDropEventHandler OnWBDrop;
+		event _IvbWBEvents_OnWBDragLeaveEventHandler OnWBDragLeave;
+		event _IvbWBEvents_OnWMMessageEventHandler OnWMMessage;
+		event _IvbWBEvents_OnPostDataAvailableEventHandler OnPostDataAvailable;
+		event _IvbWBEvents_OnWBDrop2EventHandler OnWBDrop2;
+		event _IvbWBEvents_OnPostOnProgressEventHandler OnPostOnProgress;
+		event _IvbWBEvents_OnPostErrorEventHandler OnPostError;
+		event _IvbWBEvents_OnPostEndEventHandler OnPostEnd;
+		event _IvbWBEvents_OnPostResponseEventHandler OnPostResponse;
+		event _IvbWBEvents_DocumentCompleteWBExEventHandler DocumentCompleteWBEx;
+		event _IvbWBEvents_WBProcessUrlActionEventHandler WBProcessUrlAction;
+		event _IvbWBEvents_WBEvaluateNewWindowEventHandler WBEvaluateNewWindow;
+		event _IvbWBEvents_DocHostShowMessageEventHandler DocHostShowMessage;
+		event _IvbWBEvents_FindAnyTextMatchCallbackEventHandler FindAnyTextMatchCallback;
+		event _IvbWBEvents_OnShowScriptErrorEventHandler OnShowScriptError;
+		event _IvbWBEvents_OnHTMLOMWindowServicesMoveToEventHandler OnHTMLOMWindowServicesMoveTo;
+		event _IvbWBEvents_OnHTMLOMWindowServicesMoveByEventHandler OnHTMLOMWindowServicesMoveBy;
+		event _IvbWBEvents_OnHTMLOMWindowServicesResizeToEventHandler OnHTMLOMWindowServicesResizeTo;
+		event _IvbWBEvents_OnHTMLOMWindowServicesResizeByEventHandler OnHTMLOMWindowServicesResizeBy;
+		event _IvbWBEvents_OnWBKeyDownEventHandler OnWBKeyDown;
+		event _IvbWBEvents_OnWBKeyUpEventHandler OnWBKeyUp;
+	}
+}
