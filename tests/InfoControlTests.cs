@@ -86,6 +86,9 @@ namespace Tests
         public void CtrlASelectsAllOfTheLog()
         {
             panel.showInfo("some text");
+            // The caret where a click puts it: under Mono, SelectAll selects nothing while the caret
+            // sits after the log's final line break, as it does after AppendText.
+            info.Select(0, 0);
             var onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
 
             onKeyDown.Invoke(info, new object[] { new KeyEventArgs(Keys.A) });

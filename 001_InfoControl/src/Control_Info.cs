@@ -120,7 +120,7 @@ namespace Info_Control
             {
                 // This handler is wired only to info's KeyDown.
                 TextBox tb = (TextBox)sender;
-                tb.Select(0, tb.TextLength);
+                tb.SelectAll();
             }
         }
     }
