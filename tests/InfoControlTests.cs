@@ -86,14 +86,19 @@ namespace Tests
         public void CtrlASelectsAllOfTheLog()
         {
             panel.showInfo("some text");
-            // The caret where a click puts it: under Mono, SelectAll selects nothing while the caret
-            // sits after the log's final line break, as it does after AppendText.
-            info.Select(0, 0);
             var onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
 
             onKeyDown.Invoke(info, new object[] { new KeyEventArgs(Keys.A) });
             Assert.Equal("", info.SelectedText);
 
+            var ctrlA = new KeyEventArgs(Keys.Control | Keys.A);
+            onKeyDown.Invoke(info, new object[] { ctrlA });
+            Assert.Equal(info.Text, info.SelectedText);
+            Assert.True(ctrlA.SuppressKeyPress);
+
+            // A click on the first line, then Ctrl+A again.
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(info, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
             onKeyDown.Invoke(info, new object[] { new KeyEventArgs(Keys.Control | Keys.A) });
             Assert.Equal(info.Text, info.SelectedText);
         }

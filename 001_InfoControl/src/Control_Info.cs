@@ -120,7 +120,10 @@ namespace Info_Control
             {
                 // This handler is wired only to info's KeyDown.
                 TextBox tb = (TextBox)sender;
-                tb.SelectAll();
+                // Select(0, 0) first: under Mono, a range that ends where the last one ended selects nothing after a click.
+                tb.Select(0, 0);
+                tb.Select(0, tb.TextLength);
+                e.SuppressKeyPress = true;
             }
         }
     }
