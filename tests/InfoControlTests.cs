@@ -80,6 +80,15 @@ namespace Tests
 
             Assert.Matches("^" + Line("line 1") + Line("line 2") + Line("line 3") + "$", info.Text);
             Assert.Equal("status 3", showtxt.Text);
+
+            // A worker logs an object while the UI thread is busy; then the UI thread logs one.
+            var boxed = new Thread(() => panel.showInfo((object)"worker")) { IsBackground = true };
+            boxed.Start();
+            Assert.True(boxed.Join(5000));
+            panel.showInfo((object)"ui");
+            Application.DoEvents();
+            Assert.Contains("】ui\r\n", info.Text);
+            Assert.Contains("】worker\r\n", info.Text);
         }
 
         [Fact]

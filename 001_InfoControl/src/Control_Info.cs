@@ -67,11 +67,12 @@ namespace Info_Control
         {
             
 
-            // Invoke waits until the line is appended on the UI thread, so startinfotime is only
+            // BeginInvoke returns at once, so showInfo's lock is never held while waiting for the
+            // UI thread; queued lines are appended there in call order, and startinfotime is only
             // touched there.
             if (this.info.InvokeRequired)
             {
-                this.info.Invoke(new Action<object>(bidinfo), ob);
+                this.info.BeginInvoke(new Action<object>(bidinfo), ob);
             }
             else
             {
