@@ -196,7 +196,7 @@ namespace ZensaTro
         /// ref, so read it after the call for any value the command returns.
         /// </summary>
         [DispId(50), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void ExecWB([In] short wbUID, [In] int cmdID, [In] int cmdExecOpt, [Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.Struct), In] ref object pvaIn, [Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.Struct), In] ref object pvaOut);
+        void ExecWB([In] short wbUID, [In] int cmdID, [In] int cmdExecOpt, [Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.Struct), In] ref object pvaIn, [Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.Struct), In, Out] ref object pvaOut);
 
         [DispId(0x33), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         int QueryStatusWB([In] short wbUID, [In] int cmdID);
@@ -438,7 +438,7 @@ namespace ZensaTro
         /// varBuffer is a ref VARIANT that receives the option named by IeRegistryOptionsFlag.
         /// </summary>
         [DispId(0x70), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void QueryIERegistryOption([In] int IeRegistryOptionsFlag, [In, MarshalAs(UnmanagedType.Struct)] ref object varBuffer);
+        void QueryIERegistryOption([In] int IeRegistryOptionsFlag, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object varBuffer);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0x71)]
         void SetIERegistryOption([In] int IeRegistryOptionsFlag, [MarshalAs(UnmanagedType.Struct), In] ref object varBuffer);

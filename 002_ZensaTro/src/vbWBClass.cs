@@ -233,7 +233,7 @@ namespace ZensaTro {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(50)]
-        public virtual extern void ExecWB([System.Runtime.InteropServices.InAttribute()] short wbUID, [System.Runtime.InteropServices.InAttribute()] int cmdID, [System.Runtime.InteropServices.InAttribute()] int cmdExecOpt, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvaIn, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvaOut);
+        public virtual extern void ExecWB([System.Runtime.InteropServices.InAttribute()] short wbUID, [System.Runtime.InteropServices.InAttribute()] int cmdID, [System.Runtime.InteropServices.InAttribute()] int cmdExecOpt, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvaIn, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvaOut);
         /// <summary>
         /// Returns the command status as a plain int. Test it with the command id values that
         /// ExecWB uses, and do not treat it as a boolean.
@@ -537,7 +537,7 @@ namespace ZensaTro {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(112)]
-        public virtual extern void QueryIERegistryOption([System.Runtime.InteropServices.InAttribute()] int IeRegistryOptionsFlag, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varBuffer);
+        public virtual extern void QueryIERegistryOption([System.Runtime.InteropServices.InAttribute()] int IeRegistryOptionsFlag, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object varBuffer);
         /// <summary>
         /// The value is sent in varBuffer, which is passed as a ref VARIANT, so it must be held in
         /// a local variable.
