@@ -84,8 +84,8 @@ namespace Tests
             foreach (var method in typeof(_IvbWBEvents).GetMethods())
             {
                 var handler = typeof(_IvbWBEvents_Event).GetEvent(method.Name).EventHandlerType.GetMethod("Invoke");
-                Assert.Equal(method.GetParameters().Select(p => p.ParameterType + " " + p.Name),
-                    handler.GetParameters().Select(p => p.ParameterType + " " + p.Name));
+                Assert.Equal(method.GetParameters().Select(p => p.ParameterType + " " + p.Name + " " + p.IsIn + p.IsOut),
+                    handler.GetParameters().Select(p => p.ParameterType + " " + p.Name + " " + p.IsIn + p.IsOut));
             }
 
             Assert.Equal(typeof(vbWBClass), typeof(vbWB).GetCustomAttribute<CoClassAttribute>().CoClass);

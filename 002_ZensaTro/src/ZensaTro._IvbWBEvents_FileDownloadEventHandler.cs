@@ -5,9 +5,9 @@ namespace ZensaTro
 	
 	
 	/// <summary>
-	/// ActiveDocument is an out parameter, so every handler must assign it before returning. Cancel
-	/// is in/out and carries the handler's decision back to the caller.
+	/// ActiveDocument and Cancel are in/out: a handler sees the flag the control sends, and Cancel
+	/// carries the handler's decision back to the caller.
 	/// </summary>
 	[ComVisible(false)]
-	public delegate void _IvbWBEvents_FileDownloadEventHandler([InAttribute()] short wbUID, out bool ActiveDocument, [InAttribute()] [OutAttribute()] ref bool Cancel);
+	public delegate void _IvbWBEvents_FileDownloadEventHandler([InAttribute()] short wbUID, [InAttribute()] [OutAttribute()] ref bool ActiveDocument, [InAttribute()] [OutAttribute()] ref bool Cancel);
 }

@@ -210,11 +210,9 @@ namespace ZensaTro
 		{
 			if (m_FileDownloadDelegate != null)
 			{
-				// The handler's second parameter is declared out, not ref. The handler must
-				// therefore assign it before returning and cannot see the value the browser passed
-				// in. That parameter is only overwritten when a handler is attached; with none, b
-				// goes back unchanged.
-				m_FileDownloadDelegate(a, out b, ref c);
+				// The handler's second parameter is ref, so the handler sees the value the browser
+				// passed in. With no handler attached, b goes back unchanged.
+				m_FileDownloadDelegate(a, ref b, ref c);
 				return;
 			}
 		}
