@@ -132,4 +132,17 @@ namespace ZensaTro
         WHT_CALLWNDPROCRET = 9,
         WHT_SYSMSGFILTER = 10,
     }
+    
+    public enum tagREADYSTATE
+    {
+        /// <summary>
+        /// Members after this take implicit values 1 through 4, so reordering them changes their
+        /// numeric values.
+        /// </summary>
+        READYSTATE_UNINITIALIZED = 0,
+        READYSTATE_LOADING,
+        READYSTATE_LOADED,
+        READYSTATE_INTERACTIVE,
+        READYSTATE_COMPLETE
+    }
 }
