@@ -8,10 +8,10 @@ namespace ZensaTro
     /// <summary>
     /// COM dispatch interface for a control that hosts several browser instances; almost every
     /// member takes a short wbUID that picks the instance, so a call reaches whichever browser
-    /// holds that ID. TypeLibType 4160 sets the Dispatchable and Dual flags (0x1000 | 0x40), so
-    /// calls are dispatched by DispId and the DispId values must match the type library exactly.
+    /// holds that ID. TypeLibType sets the Dispatchable and Dual flags, so calls are dispatched by
+    /// DispId and the DispId values must match the type library exactly.
     /// </summary>
-    [TypeLibType((short)4160), ComImport, Guid("6E73D516-7CDC-435E-8A8D-86E0AE4D5E08")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("6E73D516-7CDC-435E-8A8D-86E0AE4D5E08")]
     public interface IvbWB
     {
         /// <summary>

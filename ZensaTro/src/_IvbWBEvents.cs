@@ -4,13 +4,13 @@ namespace ZensaTro
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Event sink bound by DISPID through IDispatch only, since InterfaceType 2 is
+    /// Event sink bound by DISPID through IDispatch only, since its InterfaceType is
     /// InterfaceIsIDispatch. The DispId values are what the source fires, so member order here does
     /// not matter, but a changed DispId stops that handler from being called. The numbering has
     /// gaps, such as 22, 23, 25, 27, 31, 33, 36 and 40, and any member added must use the id the
     /// source actually sends.
     /// </summary>
-    [ComImport, InterfaceType((short)2), TypeLibType((short)0x1000), Guid("A8096483-2E53-45CF-A0E5-4E17CED6B7EF")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("A8096483-2E53-45CF-A0E5-4E17CED6B7EF")]
     public interface _IvbWBEvents
     {
         [DispId(1)]
