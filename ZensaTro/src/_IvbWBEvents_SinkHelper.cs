@@ -80,112 +80,113 @@ namespace ZensaTro
 		/// class. Whatever code ties this helper to the browser is the one that sets and uses it.
 		/// </summary>
 		public int m_dwCookie;
-		public void StatusTextChange(short a, [MarshalAs(UnmanagedType.BStr)] string b)
+		public void StatusTextChange(short wbUID, [MarshalAs(UnmanagedType.BStr)] string Text)
 		{
 			if (m_StatusTextChangeDelegate != null)
 			{
-				m_StatusTextChangeDelegate(a, b);
+				m_StatusTextChangeDelegate(wbUID, Text);
 				return;
 			}
 		}
-		public void ProgressChange(short a, int b, int c)
+		public void ProgressChange(short wbUID, int Progress, int ProgressMax)
 		{
 			if (m_ProgressChangeDelegate != null)
 			{
-				m_ProgressChangeDelegate(a, b, c);
+				m_ProgressChangeDelegate(wbUID, Progress, ProgressMax);
 				return;
 			}
 		}
-		public void CommandStateChange(short a, int b, [MarshalAs(UnmanagedType.VariantBool)] bool c)
+		public void CommandStateChange(short wbUID, int Command, [MarshalAs(UnmanagedType.VariantBool)] bool Enable)
 		{
 			if (m_CommandStateChangeDelegate != null)
 			{
-				m_CommandStateChangeDelegate(a, b, c);
+				m_CommandStateChangeDelegate(wbUID, Command, Enable);
 				return;
 			}
 		}
-		public void DownloadBegin(short a)
+		public void DownloadBegin(short wbUID)
 		{
 			if (m_DownloadBeginDelegate != null)
 			{
-				m_DownloadBeginDelegate(a);
+				m_DownloadBeginDelegate(wbUID);
 				return;
 			}
 		}
-		public void DownloadComplete(short a)
+		public void DownloadComplete(short wbUID)
 		{
 			if (m_DownloadCompleteDelegate != null)
 			{
-				m_DownloadCompleteDelegate(a);
+				m_DownloadCompleteDelegate(wbUID);
 				return;
 			}
 		}
-		public void TitleChange(short a, [MarshalAs(UnmanagedType.BStr)] string b)
+		public void TitleChange(short wbUID, [MarshalAs(UnmanagedType.BStr)] string Text)
 		{
 			if (m_TitleChangeDelegate != null)
 			{
-				m_TitleChangeDelegate(a, b);
+				m_TitleChangeDelegate(wbUID, Text);
 				return;
 			}
 		}
-		public void PropertyChange(short a, [MarshalAs(UnmanagedType.BStr)] string b)
+		public void PropertyChange(short wbUID, [MarshalAs(UnmanagedType.BStr)] string szProperty)
 		{
 			if (m_PropertyChangeDelegate != null)
 			{
-				m_PropertyChangeDelegate(a, b);
+				m_PropertyChangeDelegate(wbUID, szProperty);
 				return;
 			}
 		}
 		/// <summary>
-		/// The ref arguments, including the final VariantBool flag h, are passed through by
+		/// The ref arguments, including the final VariantBool flag Cancel, are passed through by
 		/// reference. Whatever the handler writes into them is what the browser reads after this
-		/// call returns. Argument c is passed by value, so the handler cannot replace it.
+		/// call returns. pDisp is passed by value, so the handler cannot replace it.
 		/// </summary>
-		public void BeforeNavigate2(short a, ref object b, object c, ref object d, ref object e, ref object f, ref object g, [MarshalAs(UnmanagedType.VariantBool)] ref bool h)
+		public void BeforeNavigate2(short wbUID, ref object URL, object pDisp, ref object Flags, ref object TargetFrameName, ref object PostData, ref object Headers, [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel)
 		{
 			if (m_BeforeNavigate2Delegate != null)
 			{
-				m_BeforeNavigate2Delegate(a, ref b, c, ref d, ref e, ref f, ref g, ref h);
+				m_BeforeNavigate2Delegate(wbUID, ref URL, pDisp, ref Flags, ref TargetFrameName, ref PostData, ref Headers, ref Cancel);
 				return;
 			}
 		}
 		/// <summary>
-		/// The handler receives b and c by reference and can replace the object or change the flag.
-		/// Those changes go back to the browser. Without a handler both come back untouched.
+		/// The handler receives ppDisp and Cancel by reference and can replace the object or change
+		/// the flag. Those changes go back to the browser. Without a handler both come back
+		/// untouched.
 		/// </summary>
-		public void NewWindow2(short a, ref object b, [MarshalAs(UnmanagedType.VariantBool)] ref bool c)
+		public void NewWindow2(short wbUID, ref object ppDisp, [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel)
 		{
 			if (m_NewWindow2Delegate != null)
 			{
-				m_NewWindow2Delegate(a, ref b, ref c);
+				m_NewWindow2Delegate(wbUID, ref ppDisp, ref Cancel);
 				return;
 			}
 		}
-		public void NavigateComplete2(short a, ref object b, object c)
+		public void NavigateComplete2(short wbUID, ref object URL, object pDisp)
 		{
 			if (m_NavigateComplete2Delegate != null)
 			{
-				m_NavigateComplete2Delegate(a, ref b, c);
+				m_NavigateComplete2Delegate(wbUID, ref URL, pDisp);
 				return;
 			}
 		}
-		public void DocumentComplete(short a, ref object b, object c, [MarshalAs(UnmanagedType.VariantBool)] bool d)
+		public void DocumentComplete(short wbUID, ref object URL, object pDisp, [MarshalAs(UnmanagedType.VariantBool)] bool isTopLevel)
 		{
 			if (m_DocumentCompleteDelegate != null)
 			{
-				m_DocumentCompleteDelegate(a, ref b, c, d);
+				m_DocumentCompleteDelegate(wbUID, ref URL, pDisp, isTopLevel);
 				return;
 			}
 		}
 		/// <summary>
-		/// Only b is passed by value. The handler can rewrite c, d, e and the flag f, and the
-		/// browser sees those changes.
+		/// Only pDisp is passed by value. The handler can rewrite URL, TargetFrameName, StatusCode
+		/// and the flag Cancel, and the browser sees those changes.
 		/// </summary>
-		public void NavigateError(short a, object b, ref object c, ref object d, ref object e, [MarshalAs(UnmanagedType.VariantBool)] ref bool f)
+		public void NavigateError(short wbUID, object pDisp, ref object URL, ref object TargetFrameName, ref object StatusCode, [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel)
 		{
 			if (m_NavigateErrorDelegate != null)
 			{
-				m_NavigateErrorDelegate(a, b, ref c, ref d, ref e, ref f);
+				m_NavigateErrorDelegate(wbUID, pDisp, ref URL, ref TargetFrameName, ref StatusCode, ref Cancel);
 				return;
 			}
 		}
@@ -193,170 +194,172 @@ namespace ZensaTro
 		/// Both sizes are ref ints. A handler that changes them hands the adjusted values back to
 		/// the caller; with no handler they are returned as given.
 		/// </summary>
-		public void ClientToHostWindow(short a, ref int b, ref int c)
+		public void ClientToHostWindow(short wbUID, ref int CX, ref int CY)
 		{
 			if (m_ClientToHostWindowDelegate != null)
 			{
-				m_ClientToHostWindowDelegate(a, ref b, ref c);
+				m_ClientToHostWindowDelegate(wbUID, ref CX, ref CY);
 				return;
 			}
 		}
 		/// <summary>
-		/// Unlike b, the parameter c carries no VariantBool attribute. It is marshaled with the
-		/// default bool rule, so the two flags are not converted the same way on the way in and
-		/// out.
+		/// Unlike ActiveDocument, the parameter Cancel carries no VariantBool attribute. It is
+		/// marshaled with the default bool rule, so the two flags are not converted the same way on
+		/// the way in and out.
 		/// </summary>
-		public void FileDownload(short a, [MarshalAs(UnmanagedType.VariantBool)] ref bool b, ref bool c)
+		public void FileDownload(short wbUID, [MarshalAs(UnmanagedType.VariantBool)] ref bool ActiveDocument, ref bool Cancel)
 		{
 			if (m_FileDownloadDelegate != null)
 			{
 				// The handler's second parameter is ref, so the handler sees the value the browser
-				// passed in. With no handler attached, b goes back unchanged.
-				m_FileDownloadDelegate(a, ref b, ref c);
+				// passed in. With no handler attached, ActiveDocument goes back unchanged.
+				m_FileDownloadDelegate(wbUID, ref ActiveDocument, ref Cancel);
 				return;
 			}
 		}
-		public void SetSecureLockIcon(short a, int b)
+		public void SetSecureLockIcon(short wbUID, int SecureLockIcon)
 		{
 			if (m_SetSecureLockIconDelegate != null)
 			{
-				m_SetSecureLockIconDelegate(a, b);
+				m_SetSecureLockIconDelegate(wbUID, SecureLockIcon);
 				return;
 			}
 		}
 		/// <summary>
-		/// Argument b arrives as a plain VariantBool value. Only c is passed by reference, so c is
-		/// the only value the handler can change for the caller.
+		/// IsChildWindow arrives as a plain VariantBool value. Only Cancel is passed by reference,
+		/// so Cancel is the only value the handler can change for the caller.
 		/// </summary>
-		public void WindowClosing(short a, [MarshalAs(UnmanagedType.VariantBool)] bool b, [MarshalAs(UnmanagedType.VariantBool)] ref bool c)
+		public void WindowClosing(short wbUID, [MarshalAs(UnmanagedType.VariantBool)] bool IsChildWindow, [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel)
 		{
 			if (m_WindowClosingDelegate != null)
 			{
-				m_WindowClosingDelegate(a, b, ref c);
+				m_WindowClosingDelegate(wbUID, IsChildWindow, ref Cancel);
 				return;
 			}
 		}
-		public void WindowSetHeight(short a, int b)
+		public void WindowSetHeight(short wbUID, int Height)
 		{
 			if (m_WindowSetHeightDelegate != null)
 			{
-				m_WindowSetHeightDelegate(a, b);
+				m_WindowSetHeightDelegate(wbUID, Height);
 				return;
 			}
 		}
-		public void WindowSetLeft(short a, int b)
+		public void WindowSetLeft(short wbUID, int Left)
 		{
 			if (m_WindowSetLeftDelegate != null)
 			{
-				m_WindowSetLeftDelegate(a, b);
+				m_WindowSetLeftDelegate(wbUID, Left);
 				return;
 			}
 		}
-		public void WindowSetResizable(short a, [MarshalAs(UnmanagedType.VariantBool)] bool b)
+		public void WindowSetResizable(short wbUID, [MarshalAs(UnmanagedType.VariantBool)] bool Resizable)
 		{
 			if (m_WindowSetResizableDelegate != null)
 			{
-				m_WindowSetResizableDelegate(a, b);
+				m_WindowSetResizableDelegate(wbUID, Resizable);
 				return;
 			}
 		}
-		public void WindowSetTop(short a, int b)
+		public void WindowSetTop(short wbUID, int Top)
 		{
 			if (m_WindowSetTopDelegate != null)
 			{
-				m_WindowSetTopDelegate(a, b);
+				m_WindowSetTopDelegate(wbUID, Top);
 				return;
 			}
 		}
-		public void WindowSetWidth(short a, int b)
+		public void WindowSetWidth(short wbUID, int Width)
 		{
 			if (m_WindowSetWidthDelegate != null)
 			{
-				m_WindowSetWidthDelegate(a, b);
+				m_WindowSetWidthDelegate(wbUID, Width);
 				return;
 			}
 		}
 		/// <summary>
-		/// Argument e is marshaled as a COM interface pointer and passed on unchanged. The flag f
-		/// is a ref bool without a VariantBool attribute, so it uses default bool marshaling.
+		/// ObjElem is marshaled as a COM interface pointer and passed on unchanged. The flag
+		/// ctxDisplay is a ref bool without a VariantBool attribute, so it uses default bool
+		/// marshaling.
 		/// </summary>
-		public void OnContextMenu(short a, int b, int c, int d, [MarshalAs(UnmanagedType.Interface)] object e, ref bool f)
+		public void OnContextMenu(short wbUID, int ContextMenuType, int X, int Y, [MarshalAs(UnmanagedType.Interface)] object ObjElem, ref bool ctxDisplay)
 		{
 			if (m_OnContextMenuDelegate != null)
 			{
-				m_OnContextMenuDelegate(a, b, c, d, e, ref f);
+				m_OnContextMenuDelegate(wbUID, ContextMenuType, X, Y, ObjElem, ref ctxDisplay);
 				return;
 			}
 		}
-		public void PrivacyImpactedStateChange(short a, [MarshalAs(UnmanagedType.VariantBool)] bool b)
+		public void PrivacyImpactedStateChange(short wbUID, [MarshalAs(UnmanagedType.VariantBool)] bool PrivacyImpacted)
 		{
 			if (m_PrivacyImpactedStateChangeDelegate != null)
 			{
-				m_PrivacyImpactedStateChangeDelegate(a, b);
+				m_PrivacyImpactedStateChangeDelegate(wbUID, PrivacyImpacted);
 				return;
 			}
 		}
 		/// <summary>
-		/// Seven of these inputs are passed by value. Only the two flags h and i and the string j
-		/// are ref, so those three are all the handler can send back.
+		/// Seven of these inputs are passed by value. Only the two flags SendProgressEvents and
+		/// bStopDownload and the string sPathToSave are ref, so those three are all the handler can
+		/// send back.
 		/// </summary>
-		public void FileDownloadEx(short a, short b, [MarshalAs(UnmanagedType.BStr)] string c, [MarshalAs(UnmanagedType.BStr)] string d, [MarshalAs(UnmanagedType.BStr)] string e, [MarshalAs(UnmanagedType.BStr)] string f, [MarshalAs(UnmanagedType.BStr)] string g, [MarshalAs(UnmanagedType.VariantBool)] ref bool h, [MarshalAs(UnmanagedType.VariantBool)] ref bool i, [MarshalAs(UnmanagedType.BStr)] ref string j)
+		public void FileDownloadEx(short wbUID, short FileDlUID, [MarshalAs(UnmanagedType.BStr)] string sURL, [MarshalAs(UnmanagedType.BStr)] string sFilename, [MarshalAs(UnmanagedType.BStr)] string sExt, [MarshalAs(UnmanagedType.BStr)] string sExtraHeaders, [MarshalAs(UnmanagedType.BStr)] string sRedirURL, [MarshalAs(UnmanagedType.VariantBool)] ref bool SendProgressEvents, [MarshalAs(UnmanagedType.VariantBool)] ref bool bStopDownload, [MarshalAs(UnmanagedType.BStr)] ref string sPathToSave)
 		{
 			if (m_FileDownloadExDelegate != null)
 			{
-				m_FileDownloadExDelegate(a, b, c, d, e, f, g, ref h, ref i, ref j);
+				m_FileDownloadExDelegate(wbUID, FileDlUID, sURL, sFilename, sExt, sExtraHeaders, sRedirURL, ref SendProgressEvents, ref bStopDownload, ref sPathToSave);
 				return;
 			}
 		}
-		public void OnFileDLProgress(short a, [MarshalAs(UnmanagedType.BStr)] string b, int c, int d, [MarshalAs(UnmanagedType.VariantBool)] ref bool e)
+		public void OnFileDLProgress(short FileDlUID, [MarshalAs(UnmanagedType.BStr)] string sURL, int lProgress, int lProgressMax, [MarshalAs(UnmanagedType.VariantBool)] ref bool CancelDl)
 		{
 			if (m_OnFileDLProgressDelegate != null)
 			{
-				m_OnFileDLProgressDelegate(a, b, c, d, ref e);
+				m_OnFileDLProgressDelegate(FileDlUID, sURL, lProgress, lProgressMax, ref CancelDl);
 				return;
 			}
 		}
-		public void OnFileDLEndDownload(short a, [MarshalAs(UnmanagedType.BStr)] string b)
+		public void OnFileDLEndDownload(short FileDlUID, [MarshalAs(UnmanagedType.BStr)] string sURL)
 		{
 			if (m_OnFileDLEndDownloadDelegate != null)
 			{
-				m_OnFileDLEndDownloadDelegate(a, b);
+				m_OnFileDLEndDownloadDelegate(FileDlUID, sURL);
 				return;
 			}
 		}
-		public void OnFileDLDownloadError(short a, [MarshalAs(UnmanagedType.BStr)] string b, [MarshalAs(UnmanagedType.BStr)] string c)
+		public void OnFileDLDownloadError(short FileDlUID, [MarshalAs(UnmanagedType.BStr)] string sURL, [MarshalAs(UnmanagedType.BStr)] string sErrorMsg)
 		{
 			if (m_OnFileDLDownloadErrorDelegate != null)
 			{
-				m_OnFileDLDownloadErrorDelegate(a, b, c);
+				m_OnFileDLDownloadErrorDelegate(FileDlUID, sURL, sErrorMsg);
 				return;
 			}
 		}
-		public void OnFileDLResponse(short a, [MarshalAs(UnmanagedType.BStr)] string b, int c, [MarshalAs(UnmanagedType.BStr)] string d, [MarshalAs(UnmanagedType.VariantBool)] ref bool e)
+		public void OnFileDLResponse(short FileDlUID, [MarshalAs(UnmanagedType.BStr)] string sURL, int lResponseCode, [MarshalAs(UnmanagedType.BStr)] string sResponseHeaders, [MarshalAs(UnmanagedType.VariantBool)] ref bool CancelDl)
 		{
 			if (m_OnFileDLResponseDelegate != null)
 			{
-				m_OnFileDLResponseDelegate(a, b, c, d, ref e);
+				m_OnFileDLResponseDelegate(FileDlUID, sURL, lResponseCode, sResponseHeaders, ref CancelDl);
 				return;
 			}
 		}
-		public void OnFileDLCancelDownload(short a, [MarshalAs(UnmanagedType.BStr)] string b, [MarshalAs(UnmanagedType.VariantBool)] bool c)
+		public void OnFileDLCancelDownload(short FileDlUID, [MarshalAs(UnmanagedType.BStr)] string sURL, [MarshalAs(UnmanagedType.VariantBool)] bool CancelledDuringDL)
 		{
 			if (m_OnFileDLCancelDownloadDelegate != null)
 			{
-				m_OnFileDLCancelDownloadDelegate(a, b, c);
+				m_OnFileDLCancelDownloadDelegate(FileDlUID, sURL, CancelledDuringDL);
 				return;
 			}
 		}
 		/// <summary>
-		/// Argument d is a ref BStr. A handler can replace the string, and the new value is what
-		/// the caller receives, together with the two ref flags.
+		/// sAdditionalRequestHeaders is a ref BStr. A handler can replace the string, and the new
+		/// value is what the caller receives, together with the two ref flags.
 		/// </summary>
-		public void OnFileDLBeginningTransaction(short a, [MarshalAs(UnmanagedType.BStr)] string b, [MarshalAs(UnmanagedType.BStr)] string c, [MarshalAs(UnmanagedType.BStr)] ref string d, [MarshalAs(UnmanagedType.VariantBool)] ref bool e, [MarshalAs(UnmanagedType.VariantBool)] ref bool f)
+		public void OnFileDLBeginningTransaction(short FileDlUID, [MarshalAs(UnmanagedType.BStr)] string sURL, [MarshalAs(UnmanagedType.BStr)] string sRequestHeaders, [MarshalAs(UnmanagedType.BStr)] ref string sAdditionalRequestHeaders, [MarshalAs(UnmanagedType.VariantBool)] ref bool bResuming, [MarshalAs(UnmanagedType.VariantBool)] ref bool bCancel)
 		{
 			if (m_OnFileDLBeginningTransactionDelegate != null)
 			{
-				m_OnFileDLBeginningTransactionDelegate(a, b, c, ref d, ref e, ref f);
+				m_OnFileDLBeginningTransactionDelegate(FileDlUID, sURL, sRequestHeaders, ref sAdditionalRequestHeaders, ref bResuming, ref bCancel);
 				return;
 			}
 		}
@@ -364,47 +367,47 @@ namespace ZensaTro
 		/// The two strings and the flag are all ref. A handler can fill in or replace them, and the
 		/// caller reads them back after return. With no handler they come back as passed.
 		/// </summary>
-		public void OnAuthentication(short a, [MarshalAs(UnmanagedType.BStr)] ref string b, [MarshalAs(UnmanagedType.BStr)] ref string c, [MarshalAs(UnmanagedType.VariantBool)] ref bool d)
+		public void OnAuthentication(short wbUID, [MarshalAs(UnmanagedType.BStr)] ref string sUsername, [MarshalAs(UnmanagedType.BStr)] ref string sPassword, [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel)
 		{
 			if (m_OnAuthenticationDelegate != null)
 			{
-				m_OnAuthenticationDelegate(a, ref b, ref c, ref d);
+				m_OnAuthenticationDelegate(wbUID, ref sUsername, ref sPassword, ref Cancel);
 				return;
 			}
 		}
-		public void OnHTTPSecurityProblem(short a, int b, [MarshalAs(UnmanagedType.VariantBool)] ref bool c)
+		public void OnHTTPSecurityProblem(short wbUID, int lProblem, [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel)
 		{
 			if (m_OnHTTPSecurityProblemDelegate != null)
 			{
-				m_OnHTTPSecurityProblemDelegate(a, b, ref c);
+				m_OnHTTPSecurityProblemDelegate(wbUID, lProblem, ref Cancel);
 				return;
 			}
 		}
-		public void ProtocolHandlerOnBeginTransaction(short a, [MarshalAs(UnmanagedType.BStr)] string b, [MarshalAs(UnmanagedType.BStr)] string c, [MarshalAs(UnmanagedType.BStr)] ref string d, [MarshalAs(UnmanagedType.VariantBool)] ref bool e)
+		public void ProtocolHandlerOnBeginTransaction(short wbUID, [MarshalAs(UnmanagedType.BStr)] string sURL, [MarshalAs(UnmanagedType.BStr)] string sRequestHeaders, [MarshalAs(UnmanagedType.BStr)] ref string sAdditionalHeaders, [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel)
 		{
 			if (m_ProtocolHandlerOnBeginTransactionDelegate != null)
 			{
-				m_ProtocolHandlerOnBeginTransactionDelegate(a, b, c, ref d, ref e);
+				m_ProtocolHandlerOnBeginTransactionDelegate(wbUID, sURL, sRequestHeaders, ref sAdditionalHeaders, ref Cancel);
 				return;
 			}
 		}
-		public void ProtocolHandlerOnResponse(short a, [MarshalAs(UnmanagedType.BStr)] string b, [MarshalAs(UnmanagedType.BStr)] string c, [MarshalAs(UnmanagedType.BStr)] string d, [MarshalAs(UnmanagedType.BStr)] string e, [MarshalAs(UnmanagedType.VariantBool)] ref bool f)
+		public void ProtocolHandlerOnResponse(short wbUID, [MarshalAs(UnmanagedType.BStr)] string sURL, [MarshalAs(UnmanagedType.BStr)] string sResponseHeaders, [MarshalAs(UnmanagedType.BStr)] string sRedirectedUrl, [MarshalAs(UnmanagedType.BStr)] string sRedirectHeaders, [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel)
 		{
 			if (m_ProtocolHandlerOnResponseDelegate != null)
 			{
-				m_ProtocolHandlerOnResponseDelegate(a, b, c, d, e, ref f);
+				m_ProtocolHandlerOnResponseDelegate(wbUID, sURL, sResponseHeaders, sRedirectedUrl, sRedirectHeaders, ref Cancel);
 				return;
 			}
 		}
 		/// <summary>
-		/// The object b and the flag c are ref. Arguments d, e and f are by-value inputs that the
-		/// handler can read but not change for the caller.
+		/// The object ppDisp and the flag Cancel are ref. lFlags, sURLContext and sURL are by-value
+		/// inputs that the handler can read but not change for the caller.
 		/// </summary>
-		public void NewWindow3(short a, ref object b, [MarshalAs(UnmanagedType.VariantBool)] ref bool c, int d, [MarshalAs(UnmanagedType.BStr)] string e, [MarshalAs(UnmanagedType.BStr)] string f)
+		public void NewWindow3(short wbUID, ref object ppDisp, [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel, int lFlags, [MarshalAs(UnmanagedType.BStr)] string sURLContext, [MarshalAs(UnmanagedType.BStr)] string sURL)
 		{
 			if (m_NewWindow3Delegate != null)
 			{
-				m_NewWindow3Delegate(a, ref b, ref c, d, e, f);
+				m_NewWindow3Delegate(wbUID, ref ppDisp, ref Cancel, lFlags, sURLContext, sURL);
 				return;
 			}
 		}
@@ -412,174 +415,175 @@ namespace ZensaTro
 		/// The string path is ref. A handler may assign a new path, and without a handler the
 		/// caller keeps the string it passed.
 		/// </summary>
-		public void OnGetOptionKeyPath(short a, [MarshalAs(UnmanagedType.BStr)] ref string b)
+		public void OnGetOptionKeyPath(short wbUID, [MarshalAs(UnmanagedType.BStr)] ref string sRegistryOptionKeyPath)
 		{
 			if (m_OnGetOptionKeyPathDelegate != null)
 			{
-				m_OnGetOptionKeyPathDelegate(a, ref b);
+				m_OnGetOptionKeyPathDelegate(wbUID, ref sRegistryOptionKeyPath);
 				return;
 			}
 		}
-		public void OnGetOverrideKeyPath(short a, [MarshalAs(UnmanagedType.BStr)] ref string b)
+		public void OnGetOverrideKeyPath(short wbUID, [MarshalAs(UnmanagedType.BStr)] ref string sRegistryOverrideKeyPath)
 		{
 			if (m_OnGetOverrideKeyPathDelegate != null)
 			{
-				m_OnGetOverrideKeyPathDelegate(a, ref b);
+				m_OnGetOverrideKeyPathDelegate(wbUID, ref sRegistryOverrideKeyPath);
 				return;
 			}
 		}
 		/// <summary>
-		/// The int e is ref, so a handler can set it and the value returns to the caller. The same
-		/// holds for the other drag events, which also take a ref int.
+		/// The int lEffect is ref, so a handler can set it and the value returns to the caller. The
+		/// same holds for the other drag events, which also take a ref int.
 		/// </summary>
-		public void OnWBDragEnter(short a, short b, int c, int d, ref int e)
+		public void OnWBDragEnter(short wbUID, short KeyState, int ptX, int ptY, ref int lEffect)
 		{
 			if (m_OnWBDragEnterDelegate != null)
 			{
-				m_OnWBDragEnterDelegate(a, b, c, d, ref e);
+				m_OnWBDragEnterDelegate(wbUID, KeyState, ptX, ptY, ref lEffect);
 				return;
 			}
 		}
-		public void OnWBDragOver(short a, short b, int c, int d, ref int e)
+		public void OnWBDragOver(short wbUID, short KeyState, int ptX, int ptY, ref int lEffect)
 		{
 			if (m_OnWBDragOverDelegate != null)
 			{
-				m_OnWBDragOverDelegate(a, b, c, d, ref e);
+				m_OnWBDragOverDelegate(wbUID, KeyState, ptX, ptY, ref lEffect);
 				return;
 			}
 		}
-		public void OnWBDrop(short a, short b, int c, int d, [MarshalAs(UnmanagedType.BStr)] string e, int f, ref int g)
+		public void OnWBDrop(short wbUID, short KeyState, int ptX, int ptY, [MarshalAs(UnmanagedType.BStr)] string lpData, int lWBDropFormat, ref int lEffect)
 		{
 			if (m_OnWBDropDelegate != null)
 			{
-				m_OnWBDropDelegate(a, b, c, d, e, f, ref g);
+				m_OnWBDropDelegate(wbUID, KeyState, ptX, ptY, lpData, lWBDropFormat, ref lEffect);
 				return;
 			}
 		}
-		public void OnWBDragLeave(short a)
+		public void OnWBDragLeave(short wbUID)
 		{
 			if (m_OnWBDragLeaveDelegate != null)
 			{
-				m_OnWBDragLeaveDelegate(a);
+				m_OnWBDragLeaveDelegate(wbUID);
 				return;
 			}
 		}
 		/// <summary>
-		/// This is the only event whose first argument is an int rather than a short. Arguments e
-		/// and f are ref, so both a result value and a flag can flow back.
+		/// This is the only event whose first argument is an int rather than a short. lReturn and
+		/// Handled are ref, so both a result value and a flag can flow back.
 		/// </summary>
-		public void OnWMMessage(int a, int b, int c, int d, ref int e, [MarshalAs(UnmanagedType.VariantBool)] ref bool f)
+		public void OnWMMessage(int hWnd, int uMsg, int wParam, int lParam, ref int lReturn, [MarshalAs(UnmanagedType.VariantBool)] ref bool Handled)
 		{
 			if (m_OnWMMessageDelegate != null)
 			{
-				m_OnWMMessageDelegate(a, b, c, d, ref e, ref f);
+				m_OnWMMessageDelegate(hWnd, uMsg, wParam, lParam, ref lReturn, ref Handled);
 				return;
 			}
 		}
-		public void OnPostDataAvailable(short a, [MarshalAs(UnmanagedType.BStr)] string b, [MarshalAs(UnmanagedType.BStr)] string c, [MarshalAs(UnmanagedType.VariantBool)] ref bool d)
+		public void OnPostDataAvailable(short PostUID, [MarshalAs(UnmanagedType.BStr)] string sURL, [MarshalAs(UnmanagedType.BStr)] string pData, [MarshalAs(UnmanagedType.VariantBool)] ref bool CancelPost)
 		{
 			if (m_OnPostDataAvailableDelegate != null)
 			{
-				m_OnPostDataAvailableDelegate(a, b, c, ref d);
+				m_OnPostDataAvailableDelegate(PostUID, sURL, pData, ref CancelPost);
 				return;
 			}
 		}
 		/// <summary>
-		/// Argument e is a ref COM interface object. A handler may substitute another object, and
-		/// the substitute is what the caller receives.
+		/// vData is a ref COM interface object. A handler may substitute another object, and the
+		/// substitute is what the caller receives.
 		/// </summary>
-		public void OnWBDrop2(short a, short b, int c, int d, [MarshalAs(UnmanagedType.Interface)] ref object e, ref int f)
+		public void OnWBDrop2(short wbUID, short KeyState, int ptX, int ptY, [MarshalAs(UnmanagedType.Interface)] ref object vData, ref int lEffect)
 		{
 			if (m_OnWBDrop2Delegate != null)
 			{
-				m_OnWBDrop2Delegate(a, b, c, d, ref e, ref f);
+				m_OnWBDrop2Delegate(wbUID, KeyState, ptX, ptY, ref vData, ref lEffect);
 				return;
 			}
 		}
-		public void OnPostOnProgress(short a, [MarshalAs(UnmanagedType.BStr)] string b, int c, int d, int e, [MarshalAs(UnmanagedType.BStr)] string f, [MarshalAs(UnmanagedType.VariantBool)] ref bool g)
+		public void OnPostOnProgress(short PostUID, [MarshalAs(UnmanagedType.BStr)] string sURL, int lProgress, int lProgressMax, int lStatusCode, [MarshalAs(UnmanagedType.BStr)] string sStatusText, [MarshalAs(UnmanagedType.VariantBool)] ref bool CancelPost)
 		{
 			if (m_OnPostOnProgressDelegate != null)
 			{
-				m_OnPostOnProgressDelegate(a, b, c, d, e, f, ref g);
+				m_OnPostOnProgressDelegate(PostUID, sURL, lProgress, lProgressMax, lStatusCode, sStatusText, ref CancelPost);
 				return;
 			}
 		}
-		public void OnPostError(short a, [MarshalAs(UnmanagedType.BStr)] string b, [MarshalAs(UnmanagedType.BStr)] string c)
+		public void OnPostError(short PostUID, [MarshalAs(UnmanagedType.BStr)] string sURL, [MarshalAs(UnmanagedType.BStr)] string sErrorMsg)
 		{
 			if (m_OnPostErrorDelegate != null)
 			{
-				m_OnPostErrorDelegate(a, b, c);
+				m_OnPostErrorDelegate(PostUID, sURL, sErrorMsg);
 				return;
 			}
 		}
-		public void OnPostEnd(short a, [MarshalAs(UnmanagedType.BStr)] string b)
+		public void OnPostEnd(short PostUID, [MarshalAs(UnmanagedType.BStr)] string sURL)
 		{
 			if (m_OnPostEndDelegate != null)
 			{
-				m_OnPostEndDelegate(a, b);
+				m_OnPostEndDelegate(PostUID, sURL);
 				return;
 			}
 		}
-		public void OnPostResponse(short a, [MarshalAs(UnmanagedType.BStr)] string b, int c, [MarshalAs(UnmanagedType.BStr)] string d)
+		public void OnPostResponse(short PostUID, [MarshalAs(UnmanagedType.BStr)] string sURL, int lResponseCode, [MarshalAs(UnmanagedType.BStr)] string sResponseHeaders)
 		{
 			if (m_OnPostResponseDelegate != null)
 			{
-				m_OnPostResponseDelegate(a, b, c, d);
+				m_OnPostResponseDelegate(PostUID, sURL, lResponseCode, sResponseHeaders);
 				return;
 			}
 		}
-		public void DocumentCompleteWBEx(short a, ref object b, object c, [MarshalAs(UnmanagedType.VariantBool)] bool d, [MarshalAs(UnmanagedType.BStr)] string e)
+		public void DocumentCompleteWBEx(short wbUID, ref object URL, object pDisp, [MarshalAs(UnmanagedType.VariantBool)] bool isTopLevel, [MarshalAs(UnmanagedType.BStr)] string sDocSource)
 		{
 			if (m_DocumentCompleteWBExDelegate != null)
 			{
-				m_DocumentCompleteWBExDelegate(a, ref b, c, d, e);
+				m_DocumentCompleteWBExDelegate(wbUID, ref URL, pDisp, isTopLevel, sDocSource);
 				return;
 			}
 		}
 		/// <summary>
-		/// Arguments e and f are ref. The handler can return an int result and a flag; the by-value
-		/// inputs b, c and d are read-only for the caller.
+		/// lpUrlPolicy and bHandled are ref. The handler can return an int result and a flag; the
+		/// by-value inputs sURL, lUrlAction and PUAF_Flag are read-only for the caller.
 		/// </summary>
-		public void WBProcessUrlAction(short a, [MarshalAs(UnmanagedType.BStr)] string b, int c, int d, ref int e, [MarshalAs(UnmanagedType.VariantBool)] ref bool f)
+		public void WBProcessUrlAction(short wbUID, [MarshalAs(UnmanagedType.BStr)] string sURL, int lUrlAction, int PUAF_Flag, ref int lpUrlPolicy, [MarshalAs(UnmanagedType.VariantBool)] ref bool bHandled)
 		{
 			if (m_WBProcessUrlActionDelegate != null)
 			{
-				m_WBProcessUrlActionDelegate(a, b, c, d, ref e, ref f);
+				m_WBProcessUrlActionDelegate(wbUID, sURL, lUrlAction, PUAF_Flag, ref lpUrlPolicy, ref bHandled);
 				return;
 			}
 		}
 		/// <summary>
-		/// Only the last argument i is ref. Every other value, including the VariantBool f, is a
-		/// one-way input to the handler.
+		/// Only the last argument lPopUpAction is ref. Every other value, including the VariantBool
+		/// bReplace, is a one-way input to the handler.
 		/// </summary>
-		public void WBEvaluateNewWindow(short a, [MarshalAs(UnmanagedType.BStr)] string b, [MarshalAs(UnmanagedType.BStr)] string c, [MarshalAs(UnmanagedType.BStr)] string d, [MarshalAs(UnmanagedType.BStr)] string e, [MarshalAs(UnmanagedType.VariantBool)] bool f, int g, int h, ref int i)
+		public void WBEvaluateNewWindow(short wbUID, [MarshalAs(UnmanagedType.BStr)] string sURL, [MarshalAs(UnmanagedType.BStr)] string sName, [MarshalAs(UnmanagedType.BStr)] string sURLContext, [MarshalAs(UnmanagedType.BStr)] string sFeatures, [MarshalAs(UnmanagedType.VariantBool)] bool bReplace, int lFlags, int lUserActionTime, ref int lPopUpAction)
 		{
 			if (m_WBEvaluateNewWindowDelegate != null)
 			{
-				m_WBEvaluateNewWindowDelegate(a, b, c, d, e, f, g, h, ref i);
+				m_WBEvaluateNewWindowDelegate(wbUID, sURL, sName, sURLContext, sFeatures, bReplace, lFlags, lUserActionTime, ref lPopUpAction);
 				return;
 			}
 		}
 		/// <summary>
-		/// Only h and i are ref and flow back to the caller. The rest are inputs passed by value.
+		/// Only lReturnValue and ShowMsgInternaly are ref and flow back to the caller. The rest are
+		/// inputs passed by value.
 		/// </summary>
-		public void DocHostShowMessage(short a, int b, [MarshalAs(UnmanagedType.BStr)] string c, [MarshalAs(UnmanagedType.BStr)] string d, int e, [MarshalAs(UnmanagedType.BStr)] string f, int g, ref int h, [MarshalAs(UnmanagedType.VariantBool)] ref bool i)
+		public void DocHostShowMessage(short wbUID, int lHwnd, [MarshalAs(UnmanagedType.BStr)] string strText, [MarshalAs(UnmanagedType.BStr)] string strCaption, int lType, [MarshalAs(UnmanagedType.BStr)] string strHelpFile, int lHelpContext, ref int lReturnValue, [MarshalAs(UnmanagedType.VariantBool)] ref bool ShowMsgInternaly)
 		{
 			if (m_DocHostShowMessageDelegate != null)
 			{
-				m_DocHostShowMessageDelegate(a, b, c, d, e, f, g, ref h, ref i);
+				m_DocHostShowMessageDelegate(wbUID, lHwnd, strText, strCaption, lType, strHelpFile, lHelpContext, ref lReturnValue, ref ShowMsgInternaly);
 				return;
 			}
 		}
 		/// <summary>
-		/// Arguments b and c are COM interface pointers passed by value, and only the flag d can be
-		/// changed by the handler.
+		/// pHtmlDoc2Disp and pTxtRangeElemDisp are COM interface pointers passed by value, and only
+		/// the flag bStopSearch can be changed by the handler.
 		/// </summary>
-		public void FindAnyTextMatchCallback(short a, [MarshalAs(UnmanagedType.Interface)] object b, [MarshalAs(UnmanagedType.Interface)] object c, [MarshalAs(UnmanagedType.VariantBool)] ref bool d)
+		public void FindAnyTextMatchCallback(short wbUID, [MarshalAs(UnmanagedType.Interface)] object pHtmlDoc2Disp, [MarshalAs(UnmanagedType.Interface)] object pTxtRangeElemDisp, [MarshalAs(UnmanagedType.VariantBool)] ref bool bStopSearch)
 		{
 			if (m_FindAnyTextMatchCallbackDelegate != null)
 			{
-				m_FindAnyTextMatchCallbackDelegate(a, b, c, ref d);
+				m_FindAnyTextMatchCallbackDelegate(wbUID, pHtmlDoc2Disp, pTxtRangeElemDisp, ref bStopSearch);
 				return;
 			}
 		}
@@ -587,43 +591,43 @@ namespace ZensaTro
 		/// All five object arguments and the flag are ref, so a handler can replace any of them.
 		/// The caller sees whatever values they hold when the handler returns.
 		/// </summary>
-		public void OnShowScriptError(short a, ref object b, ref object c, ref object d, ref object e, ref object f, [MarshalAs(UnmanagedType.VariantBool)] ref bool g)
+		public void OnShowScriptError(short wbUID, ref object vErrorLine, ref object vErrorCharacter, ref object vErrorCode, ref object vErrorMsg, ref object vErrorURL, [MarshalAs(UnmanagedType.VariantBool)] ref bool bStopRunningScript)
 		{
 			if (m_OnShowScriptErrorDelegate != null)
 			{
-				m_OnShowScriptErrorDelegate(a, ref b, ref c, ref d, ref e, ref f, ref g);
+				m_OnShowScriptErrorDelegate(wbUID, ref vErrorLine, ref vErrorCharacter, ref vErrorCode, ref vErrorMsg, ref vErrorURL, ref bStopRunningScript);
 				return;
 			}
 		}
-		public void OnHTMLOMWindowServicesMoveTo(short a, int b, int c)
+		public void OnHTMLOMWindowServicesMoveTo(short wbUID, int X, int Y)
 		{
 			if (m_OnHTMLOMWindowServicesMoveToDelegate != null)
 			{
-				m_OnHTMLOMWindowServicesMoveToDelegate(a, b, c);
+				m_OnHTMLOMWindowServicesMoveToDelegate(wbUID, X, Y);
 				return;
 			}
 		}
-		public void OnHTMLOMWindowServicesMoveBy(short a, int b, int c)
+		public void OnHTMLOMWindowServicesMoveBy(short wbUID, int X, int Y)
 		{
 			if (m_OnHTMLOMWindowServicesMoveByDelegate != null)
 			{
-				m_OnHTMLOMWindowServicesMoveByDelegate(a, b, c);
+				m_OnHTMLOMWindowServicesMoveByDelegate(wbUID, X, Y);
 				return;
 			}
 		}
-		public void OnHTMLOMWindowServicesResizeTo(short a, int b, int c)
+		public void OnHTMLOMWindowServicesResizeTo(short wbUID, int X, int Y)
 		{
 			if (m_OnHTMLOMWindowServicesResizeToDelegate != null)
 			{
-				m_OnHTMLOMWindowServicesResizeToDelegate(a, b, c);
+				m_OnHTMLOMWindowServicesResizeToDelegate(wbUID, X, Y);
 				return;
 			}
 		}
-		public void OnHTMLOMWindowServicesResizeBy(short a, int b, int c)
+		public void OnHTMLOMWindowServicesResizeBy(short wbUID, int X, int Y)
 		{
 			if (m_OnHTMLOMWindowServicesResizeByDelegate != null)
 			{
-				m_OnHTMLOMWindowServicesResizeByDelegate(a, b, c);
+				m_OnHTMLOMWindowServicesResizeByDelegate(wbUID, X, Y);
 				return;
 			}
 		}
@@ -631,19 +635,19 @@ namespace ZensaTro
 		/// Three short inputs and one ref VariantBool go to the handler. Only the flag can be
 		/// changed for the caller, and the same holds for OnWBKeyUp.
 		/// </summary>
-		public void OnWBKeyDown(short a, short b, short c, [MarshalAs(UnmanagedType.VariantBool)] ref bool d)
+		public void OnWBKeyDown(short wbUID, short nKeyCode, short nVirtExtKey, [MarshalAs(UnmanagedType.VariantBool)] ref bool bHandled)
 		{
 			if (m_OnWBKeyDownDelegate != null)
 			{
-				m_OnWBKeyDownDelegate(a, b, c, ref d);
+				m_OnWBKeyDownDelegate(wbUID, nKeyCode, nVirtExtKey, ref bHandled);
 				return;
 			}
 		}
-		public void OnWBKeyUp(short a, short b, short c, [MarshalAs(UnmanagedType.VariantBool)] ref bool d)
+		public void OnWBKeyUp(short wbUID, short nKeyCode, short nVirtExtKey, [MarshalAs(UnmanagedType.VariantBool)] ref bool bHandled)
 		{
 			if (m_OnWBKeyUpDelegate != null)
 			{
-				m_OnWBKeyUpDelegate(a, b, c, ref d);
+				m_OnWBKeyUpDelegate(wbUID, nKeyCode, nVirtExtKey, ref bHandled);
 				return;
 			}
 		}
