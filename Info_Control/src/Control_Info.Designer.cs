@@ -60,7 +60,7 @@ namespace Info_Control
             this.Controls.Add(this.info);
             this.Name = "Control_Info";
             this.Size = new System.Drawing.Size(493, 152);
-            this.Load += new System.EventHandler(this.UserControl1_Load);
+            this.Load += new System.EventHandler(this.Control_Info_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

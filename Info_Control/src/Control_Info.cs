@@ -109,7 +109,7 @@ namespace Info_Control
 
         #endregion
 
-        private void UserControl1_Load(object sender, EventArgs e)
+        private void Control_Info_Load(object sender, EventArgs e)
         {
 
         }
